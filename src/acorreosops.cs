@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
+using GeneXus.Utils;
 using System;
 namespace GeneXus.Programs
 {
@@ -30,6 +31,27 @@ namespace GeneXus.Programs
 			IsMain = false;
 			dsAuditoriasBI = context.GetDataStore("AuditoriasBI");
 			dsDefault = context.GetDataStore("Default");
+		}
+
+		/// <summary>
+		/// Entry point: takes CorreoAdmId, IdNumeric, MensajeEnviado, TextoCorreoVarChar, IdCharacter
+		/// and ProcesoTipo from the command line, runs the procedure and prints its message list.
+		/// </summary>
+		public static int Main( string[] args )
+		{
+			String aP0_CorreoAdmId = ( 0 < args.Length ) ? args[0] : "";
+			long aP1_IdNumeric = ( 1 < args.Length ) ? (long)(NumberUtil.Val( args[1], ".")) : 0;
+			String aP2_MensajeEnviado = ( 2 < args.Length ) ? args[2] : "";
+			String aP3_TextoCorreoVarChar = ( 3 < args.Length ) ? args[3] : "";
+			String aP4_IdCharacter = ( 4 < args.Length ) ? args[4] : "";
+			String aP5_ProcesoTipo = ( 5 < args.Length ) ? args[5] : "";
+			acorreosops objacorreosops = new acorreosops();
+			objacorreosops.execute(ref aP0_CorreoAdmId, ref aP1_IdNumeric, ref aP2_MensajeEnviado, ref aP3_TextoCorreoVarChar, ref aP4_IdCharacter, ref aP5_ProcesoTipo);
+			for ( int i = 1 ; i <= objacorreosops.GX_msglist.ItemCount ; i++ )
+			{
+				Console.WriteLine(objacorreosops.GX_msglist.getItemText(i));
+			}
+			return 0;
 		}
 
 		public void release( )
@@ -65,7 +87,8 @@ namespace GeneXus.Programs
 								  ref long aP1_IdNumeric ,
 								  ref string aP2_MensajeEnviado ,
 								  ref string aP3_TextoCorreoVarChar ,
-								  ref string aP4_IdCharacter )
+								  ref string aP4_IdCharacter ,
+								  string aP5_ProcesoTipo )
 		{
 			this.AV21CorreoAdmId = aP0_CorreoAdmId;
 			this.AV28IdNumeric = aP1_IdNumeric;
