@@ -373,16 +373,16 @@ namespace GeneXus.Programs {
           };
           Object[] prmP001113;
           prmP001113 = new Object[] {
-          new ParDef("@TuRecordatorioEnviado",GXType.VarChar,40,0){Nullable=true} ,
-          new ParDef("@TuRecordatorioDetalle",GXType.VarChar,40,0){Nullable=true} ,
+          new ParDef("@TuRecordatorioEnviado",GXType.Char,2,0){Nullable=true} ,
+          new ParDef("@TuRecordatorioDetalle",GXType.VarChar,400,0){Nullable=true} ,
           new ParDef("@TareasNexusId",GXType.Decimal,10,0) ,
           new ParDef("@UsuarioId",GXType.Decimal,10,0) ,
           new ParDef("@TuRecordatorioId",GXType.Decimal,10,0)
           };
           Object[] prmP001114;
           prmP001114 = new Object[] {
-          new ParDef("@TuRecordatorioEnviado",GXType.VarChar,40,0){Nullable=true} ,
-          new ParDef("@TuRecordatorioDetalle",GXType.VarChar,40,0){Nullable=true} ,
+          new ParDef("@TuRecordatorioEnviado",GXType.Char,2,0){Nullable=true} ,
+          new ParDef("@TuRecordatorioDetalle",GXType.VarChar,400,0){Nullable=true} ,
           new ParDef("@TareasNexusId",GXType.Decimal,10,0) ,
           new ParDef("@UsuarioId",GXType.Decimal,10,0) ,
           new ParDef("@TuRecordatorioId",GXType.Decimal,10,0)
@@ -1659,14 +1659,14 @@ namespace GeneXus.Programs {
               ,new CursorDef("P00116", "SELECT [UsuarioId], [UsuarioCorreo] FROM [Usuario] WHERE [UsuarioId] = @AV47IncidenteComplejoUsuario ORDER BY [UsuarioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00116,100, GxCacheFrequency.OFF ,false,true )
               ,new CursorDef("P00117", "SELECT T1.[IncidenciaTipoId], T1.[IncidenciaId], T1.[IncidenciaDescripcion], T2.[IncidenciaTipoDescripcion] FROM ([IncidenciaTipoIncidencia] T1 INNER JOIN [IncidenciaTipo] T2 ON T2.[IncidenciaTipoId] = T1.[IncidenciaTipoId]) WHERE T1.[IncidenciaTipoId] = @AV43IncidenciaTipoId and T1.[IncidenciaId] = @AV42IncidenciaId ORDER BY T1.[IncidenciaTipoId], T1.[IncidenciaId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00117,100, GxCacheFrequency.OFF ,false,true )
               ,new CursorDef("P00118", "SELECT [ComplejoId], [ComplejoDescripcion], [ComplejoRegionPais], [ComplejoRegionZona], [ComplejoRegionRegion] FROM [Complejo] WHERE [ComplejoId] = @AV38CorreoComplejoId ORDER BY [ComplejoId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00118,100, GxCacheFrequency.OFF ,false,false )
-              ,new CursorDef("P00119", "SELECT [ListaCorreoId], [TareasNexusId], [TareasNexusListaNombre], [TareasNexusListaCorreo], [TareasNexusListaId] FROM [TODO] WHERE TODO",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00119,100, GxCacheFrequency.OFF ,false,false )
-              ,new CursorDef("P001110", "SELECT [DestinatarioRolId], [DestinatarioNombre], [DestinatarioEmail], [DestinatarioId] FROM [TODO] WHERE TODO",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001110,100, GxCacheFrequency.OFF ,false,false )
-              ,new CursorDef("P001111", "SELECT [TnRecordatorioId], [TareasNexusId], [TnRecordatorioAsunto] FROM [TODO] WHERE TODO",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001111,100, GxCacheFrequency.OFF ,false,false )
-              ,new CursorDef("P001112", "SELECT [TuRecordatorioEnviado], [TareasNexusId], [UsuarioId], [TuRecordatorioNombre], [TURecordatorioCorreo], [TuRecordatorioDetalle], [TuRecordatorioId] FROM [TODO] WHERE TODO",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001112,100, GxCacheFrequency.OFF ,false,false )
-              ,new CursorDef("P001113", "UPDATE [TODO] SET TODO WHERE TODO", GxErrorMask.GX_NOMASK,prmP001113)
-              ,new CursorDef("P001114", "UPDATE [TODO] SET TODO WHERE TODO", GxErrorMask.GX_NOMASK,prmP001114)
-              ,new CursorDef("P001115", "SELECT [UsuarioId], [TareasNexusId], [TareasNexusDescripcion], [UsuarioEmail] FROM [TODO] WHERE TODO",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001115,100, GxCacheFrequency.OFF ,false,true )
-              ,new CursorDef("P001116", "SELECT [CorreoAdmId], [CorreoAdmCorreoTipo], [CorreoAdmCorreo], [CorreoAdmCorreoNombre] FROM [TODO] WHERE TODO",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001116,100, GxCacheFrequency.OFF ,false,false )
+              ,new CursorDef("P00119", "SELECT [ListaCorreoId], [TareasNexusId], [TareasNexusListaNombre], [TareasNexusListaCorreo], [TareasNexusListaId] FROM [TareasNexusLista] WHERE [TareasNexusId] = @AV28IdNumeric ORDER BY [TareasNexusId], [TareasNexusListaId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00119,100, GxCacheFrequency.OFF ,false,false )
+              ,new CursorDef("P001110", "SELECT [DestinatarioRolId], [DestinatarioNombre], [DestinatarioEmail], [DestinatarioId] FROM [ListaCorreoDestinatario] WHERE [ListaCorreoId] = @ListaCorreoId ORDER BY [ListaCorreoId], [DestinatarioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001110,100, GxCacheFrequency.OFF ,false,false )
+              ,new CursorDef("P001111", "SELECT [TnRecordatorioId], [TareasNexusId], [TnRecordatorioAsunto] FROM [TareasNexusRecordatorio] WHERE [TareasNexusId] = @AV28IdNumeric ORDER BY [TareasNexusId], [TnRecordatorioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001111,100, GxCacheFrequency.OFF ,false,false )
+              ,new CursorDef("P001112", "SELECT [TuRecordatorioEnviado], [TareasNexusId], [UsuarioId], [TuRecordatorioNombre], [TURecordatorioCorreo], [TuRecordatorioDetalle], [TuRecordatorioId] FROM [TareasNexusUsuarioRecordatorio] WHERE [TareasNexusId] = @AV28IdNumeric ORDER BY [TareasNexusId], [UsuarioId], [TuRecordatorioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001112,100, GxCacheFrequency.OFF ,false,false )
+              ,new CursorDef("P001113", "UPDATE [TareasNexusUsuarioRecordatorio] SET [TuRecordatorioEnviado]=@TuRecordatorioEnviado, [TuRecordatorioDetalle]=@TuRecordatorioDetalle  WHERE [TareasNexusId] = @TareasNexusId AND [UsuarioId] = @UsuarioId AND [TuRecordatorioId] = @TuRecordatorioId", GxErrorMask.GX_NOMASK,prmP001113)
+              ,new CursorDef("P001114", "UPDATE [TareasNexusUsuarioRecordatorio] SET [TuRecordatorioEnviado]=@TuRecordatorioEnviado, [TuRecordatorioDetalle]=@TuRecordatorioDetalle  WHERE [TareasNexusId] = @TareasNexusId AND [UsuarioId] = @UsuarioId AND [TuRecordatorioId] = @TuRecordatorioId", GxErrorMask.GX_NOMASK,prmP001114)
+              ,new CursorDef("P001115", "SELECT T1.[UsuarioId], T1.[TareasNexusId], T2.[TareasNexusDescripcion], T3.[UsuarioEmail] FROM (([TareasNexusUsuario] T1 INNER JOIN [TareasNexus] T2 ON T2.[TareasNexusId] = T1.[TareasNexusId]) INNER JOIN [Usuario] T3 ON T3.[UsuarioId] = T1.[UsuarioId]) WHERE T1.[TareasNexusId] = @AV28IdNumeric and T1.[UsuarioId] = @AV25UsuarioId ORDER BY T1.[TareasNexusId], T1.[UsuarioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001115,100, GxCacheFrequency.OFF ,false,true )
+              ,new CursorDef("P001116", "SELECT [CorreoAdmId], [CorreoAdmCorreoTipo], [CorreoAdmCorreo], [CorreoAdmCorreoNombre] FROM [CorreoAdmCorreo] WHERE [CorreoAdmId] = @AV21CorreoAdmId ORDER BY [CorreoAdmId], [CorreoAdmCorreo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001116,100, GxCacheFrequency.OFF ,false,false )
               ,new CursorDef("P001117", "SELECT [CorreoAdmId], [CorreoAdmCorreo], [CorreoAdmCorreoNombre] FROM [TODO] WHERE TODO",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001117,100, GxCacheFrequency.OFF ,false,false )
               ,new CursorDef("P001118", "SELECT [IncidenteComplejoId], [ComplejoId], [IncidenteComplejoUsuario], [IncidenteComplejoAdministrador], [IncidenciaId], [IncidenciaTipoId] FROM [TODO] WHERE TODO",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001118,100, GxCacheFrequency.OFF ,false,true )
               ,new CursorDef("P001119", "SELECT [CorreoAdmActivo], [CorreoAdmId], [CorreoAdmEnvio] FROM [TODO] WHERE TODO",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001119,100, GxCacheFrequency.OFF ,false,false )
