@@ -20,10 +20,8 @@ namespace GeneXus.Programs {
 	public partial class acorreosops : GXProcedure {
 		protected void S13405( )
 		{
-			// This routine tests for "PRUEBAS", while S14432 tests for "PRUEBA". A mode value
-			// sends mail from one routine only if it matches that routine's exact literal after
-			// trimming.
-			if ( StringUtil.StrCmp(StringUtil.Trim( AV22CorreoAdmEnvio), context.GetMessage( "PRUEBAS", "")) == 0 )
+			// The mode is compared after trimming against the exact literal "PRUEBA".
+			if ( StringUtil.StrCmp(StringUtil.Trim( AV22CorreoAdmEnvio), context.GetMessage( "PRUEBA", "")) == 0 )
 			{
 				GX_msglist.addItem(context.GetMessage( "EN Pruebas", ""));
 				/* Using cursor P001117 */
@@ -283,14 +281,13 @@ namespace GeneXus.Programs {
 						break;
 					}
 					pr_default.close(24);
-					// This block builds the same body as the test branch but uses a different
-					// subject, so the two modes can be told apart by subject.
+					// This block builds the same body and subject as the test branch.
 					AV32TextoCorreoVarChar = context.GetMessage( "Se ha APLICADO la incidencia de <B> ", "") + StringUtil.Trim( AV48IncidenciaTipoDescripcion) + context.GetMessage( ", ", "") + StringUtil.Trim( AV51IncidenciaDescripcion) + context.GetMessage( "</B> del conjunto ", "") + StringUtil.Trim( AV50ComplejoDescripcion) + context.GetMessage( ".", "");
 					AV32TextoCorreoVarChar = AV32TextoCorreoVarChar + context.GetMessage( "<BR><BR>", "");
 					AV32TextoCorreoVarChar = AV32TextoCorreoVarChar + context.GetMessage( "Por favor ingrese al Portal de Cinépolis Ops para ver el detalle. <BR> <BR>", "");
 					AV32TextoCorreoVarChar = AV32TextoCorreoVarChar + context.GetMessage( "portal-ops.example", "");
 					AV30MailTodosComentarios = "";
-					AV16MailMessage.Subject = context.GetMessage( "Aclaración de incidencia", "");
+					AV16MailMessage.Subject = context.GetMessage( "Notificación de aplicación de incidencia", "");
 					AV26WebWrapper.BaseURL = AV13ConfiguracionUrl;
 					WebObj = (GeneXus.Http.GXHttpHandler)ClassLoader.GetInstance("incidentecorreo", "GeneXus.Programs.incidentecorreo", new Object[] {new GxContext( context.handle, context.DataStores, context.HttpContext )});
 					WebObj.setparameters(AV28IdNumeric, AV32TextoCorreoVarChar);

@@ -158,8 +158,7 @@ namespace GeneXus.Programs {
                break;
             }
             pr_default.close(40);
-            // Here the text is appended to its current value rather than assigned.
-            AV32TextoCorreoVarChar += context.GetMessage( "Tiene una solicitud de aclaración de incidencia para el complejo <B>", "")+StringUtil.Trim( AV50ComplejoDescripcion)+context.GetMessage( "</B>", "");
+            AV32TextoCorreoVarChar = context.GetMessage( "Tiene una solicitud de aclaración de incidencia para el complejo <B>", "")+StringUtil.Trim( AV50ComplejoDescripcion)+context.GetMessage( "</B>", "");
             AV32TextoCorreoVarChar += context.GetMessage( "<BR><BR>", "");
             AV32TextoCorreoVarChar += context.GetMessage( "Por favor ingrese al Portal de Salacorp para ver el detalle. <BR> <BR>", "");
             AV32TextoCorreoVarChar += context.GetMessage( "salacorp.example", "");

@@ -196,3 +196,9 @@ CREATE TABLE [Visita] (
   [VisitaUsuario] VARCHAR(40),
   [VisitaCineId] BIGINT
 );
+
+CREATE TABLE [IncidenteComplejoUsuarios] (
+  [IncidenteComplejoId] BIGINT NOT NULL,
+  [UsuarioId] BIGINT NOT NULL,
+  PRIMARY KEY ([IncidenteComplejoId], [UsuarioId])
+);

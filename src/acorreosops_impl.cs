@@ -55,9 +55,8 @@ namespace GeneXus.Programs {
                      if ( StringUtil.StrCmp(StringUtil.Trim( A665IncidenteComplejoEstatus), context.GetMessage( "APLICADA", "")) == 0 )
                      {
                         // Inner loop consumes every row sharing the current
-                        // A669IncidenteComplejoId, adding one recipient per row; it reads
-                        // A1795UsuarioEmail from the outer assignment, so all rows of a group get
-                        // the first row's email, and a user linked twice is added twice.
+                        // A669IncidenteComplejoId, adding one recipient per row with that row's
+                        // email.
                         while ( (pr_default.getStatus(55) != 101) && ( P001157_A669IncidenteComplejoId[0] == A669IncidenteComplejoId ) )
                         {
                            BRK1155 = false;
@@ -68,6 +67,8 @@ namespace GeneXus.Programs {
                            n640IncidenciaId = P001157_n640IncidenciaId[0];
                            A1799UsuarioId = P001157_A1799UsuarioId[0];
                            A43Administrador = P001157_A43Administrador[0];
+                           A1795UsuarioEmail = P001157_A1795UsuarioEmail[0];
+                           n1795UsuarioEmail = P001157_n1795UsuarioEmail[0];
                            AV16MailMessage.To.New(StringUtil.Trim( A1795UsuarioEmail), StringUtil.Trim( A1795UsuarioEmail));
                            // Setting BRK1155 after the inner loop has already advanced the cursor
                            // stops the outer loop from skipping one more row.
