@@ -601,11 +601,11 @@ namespace GeneXus.Programs {
                pr_default.close(85);
             }
             // In Canada and the USA, every active operations coordinator of the country is copied.
-            // Here that happens only when AV65RolId is not "COORDINADOROPERACIONES". The
-            // production branch does not make this check.
+            // Here that happens only when the registrant's role AV63RegistroRolId is not
+            // "COORDINADOROPERACIONES". The production branch does not make this check.
             if ( ( StringUtil.StrCmp(StringUtil.Trim( AV53ComplejoRegionPais), context.GetMessage( "CA", "")) == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( AV53ComplejoRegionPais), context.GetMessage( "USA", "")) == 0 ) )
             {
-               if ( StringUtil.StrCmp(StringUtil.Trim( AV65RolId), context.GetMessage( "COORDINADOROPERACIONES", "")) != 0 )
+               if ( StringUtil.StrCmp(StringUtil.Trim( AV63RegistroRolId), context.GetMessage( "COORDINADOROPERACIONES", "")) != 0 )
                {
                   /* Using cursor P001188 */
                   pr_default.execute(86, new Object[] {AV53ComplejoRegionPais});
@@ -1107,7 +1107,7 @@ namespace GeneXus.Programs {
                pr_default.close(104);
             }
             // In production, active operations coordinators of Canada or the USA are always CC'd.
-            // Test mode skips them when AV65RolId is "COORDINADOROPERACIONES".
+            // Test mode skips them when AV63RegistroRolId is "COORDINADOROPERACIONES".
             if ( ( StringUtil.StrCmp(StringUtil.Trim( AV53ComplejoRegionPais), context.GetMessage( "CA", "")) == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( AV53ComplejoRegionPais), context.GetMessage( "USA", "")) == 0 ) )
             {
                /* Using cursor P0011109 */
