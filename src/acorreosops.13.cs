@@ -55,7 +55,7 @@ namespace GeneXus.Programs
 					// values copied out in between cannot leave the cursor key attribute changed.
 					W1799UsuarioId = A1799UsuarioId;
 					AV65RolId = StringUtil.Trim( A1252RolId);
-					AV73UsuarioIdioma = StringUtil.Trim( A1801UsuarioIdioma);
+					AV61PaisId = StringUtil.Trim( A1801UsuarioIdioma);
 					AV68UsuarioCorreo = A2863UsuarioCorreo;
 					A1799UsuarioId = W1799UsuarioId;
 					/* Exiting from a For First loop. */
@@ -336,7 +336,7 @@ namespace GeneXus.Programs
 						if ( ( StringUtil.StrCmp(AV65RolId, context.GetMessage("ENTRENADORREGIONAL", "")) == 0 ) )
 						{
 							/* Using cursor P0011190 */
-							pr_default.execute(188, new Object[] {AV28IdNumeric});
+							pr_default.execute(188, new Object[] {AV67EntrenadorId});
 							while ( (pr_default.getStatus(188) != 101) )
 							{
 								A1799UsuarioId = P0011190_A1799UsuarioId[0];
@@ -399,7 +399,7 @@ namespace GeneXus.Programs
 							}
 							else
 							{
-								if ( ( StringUtil.StrCmp(StringUtil.Trim( AV77Cargo), context.GetMessage("JR", "")) == 0 ) )
+								if ( ( StringUtil.StrCmp(StringUtil.Trim( AV77Cargo), context.GetMessage("JR", "")) != 0 ) )
 								{
 									/* Using cursor P0011192 */
 									pr_default.execute(190, new Object[] {AV71EntrenadorAutorizarGoEr});
@@ -625,9 +625,9 @@ namespace GeneXus.Programs
 			// over into this mail.
 			AV30MailTodosComentarios = "";
 			// The subject language follows AV61PaisId: English for USA, IND or UAE, Portuguese for
-			// BRA, and Spanish for every other value, including an empty one. AV61PaisId is set
-			// only in the regional manager and SRM branches. For other roles it keeps its prior
-			// value.
+			// BRA, and Spanish for every other value, including an empty one. AV61PaisId takes the
+			// trainer's language in the lookup above; the regional manager and SRM branches set it
+			// to their country. Otherwise it keeps its prior value.
 			if ( ( StringUtil.StrCmp(StringUtil.Trim( AV61PaisId), context.GetMessage("USA", "")) == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( AV61PaisId), context.GetMessage("IND", "")) == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( AV61PaisId), context.GetMessage("UAE", "")) == 0 ) )
 			{
 				AV16MailMessage.Subject = context.GetMessage("Approved Modification", "");
