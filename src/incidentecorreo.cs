@@ -1,7 +1,7 @@
 /*
    Web panel incidentecorreo: the body of an incident mail, the text it is given for the incident
-   id. The part to show stands in an element styled opacity 0, which the mailing procedure
-   switches to opacity 1.
+   id (HTML, as the callers build it). The part to show stands in an element styled opacity 0,
+   which the mailing procedure switches to opacity 1.
 */
 using System;
 using GeneXus.Application;
@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<div style=\"-moz-opacity:0;opacity:0;\">") ;
          context.SendWebValue( context.GetMessage( "Incidencia ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(AV8IdNumeric), 10, 0))) ;
          context.WriteHtmlText( "<br/>") ;
-         context.SendWebValue( AV9TextoCorreoVarChar) ;
+         context.WriteHtmlText( AV9TextoCorreoVarChar) ;
          context.WriteHtmlText( "</div>") ;
          context.WriteHtmlText( "</body></html>") ;
       }

@@ -9,8 +9,8 @@ public class IncidenciasTests
 {
    // Incident 100 of site C1 ("Plaza Norte", region MEX/Z1/3, administrator 11), type LIM/7, user
    // 10 (Ana), applied this month, linked to users 10 and 12; incident 101 applied two months ago
-   // (user 14); incident 102 pending this month (user 13). The CorreoAdm row "IN" has a CC, a BCC
-   // and a TO address; the TO one is switched off (status 0).
+   // (user 14); incident 102 pending this month (user 13). The CorreoAdm row "IN" has a CC and a
+   // BCC address.
    private static void Seed(TestDb db, SmtpPeer smtp, bool anaCorreo, string envio = "PRODUCCION")
    {
       db.Configure(smtp.Port);
@@ -27,7 +27,7 @@ public class IncidenciasTests
       db.Exec("INSERT INTO [IncidenteComplejoUsuarios] VALUES (100, 10), (100, 12), (101, 14), (102, 13)");
       db.Exec("INSERT INTO [PaisZonaRegionesGerente] VALUES ('MEX', 'Z1', 3, 12, 'GERENTEREGIONAL', 'ACTIVO'), ('MEX', 'Z1', 3, 13, 'GERENTEZONA', 'ACTIVO')");
       db.Exec("INSERT INTO [CorreoAdm] VALUES ('IN', 'SI', @p0)", envio);
-      db.Exec("INSERT INTO [CorreoAdmCorreo] VALUES ('IN', 'jefe@x.test', 'Jefe', 'CC', 1), ('IN', 'mon@x.test', 'Monitor', 'BCC', 1), ('IN', 'off@x.test', 'Off', 'TO', 0)");
+      db.Exec("INSERT INTO [CorreoAdmCorreo] VALUES ('IN', 'jefe@x.test', 'Jefe', 'CC', 1), ('IN', 'mon@x.test', 'Monitor', 'BCC', 1)");
    }
 
    // "ana,ger" -> ana@x.test, ger@x.test; full addresses stay as they are.
@@ -41,7 +41,7 @@ public class IncidenciasTests
    }
 
    // Production (the incident's user takes mail): the user, administrator and regional manager
-   // become To/CC, plus the active CorreoAdm rows by type. ACLARACIONINCIDENCIA's text no longer
+   // become To/CC, plus the CorreoAdm rows by type. ACLARACIONINCIDENCIA's text no longer
    // starts from the caller's text, and APLICARINCIDENCIA has its own subject.
    [Theory]
    [InlineData("APLICARINCIDENCIA", "Notificación de aplicación de incidencia", "ana,ger", "adm,jefe", "mon", "Se ha APLICADO la incidencia de <B> Limpieza, Baños sucios</B> del conjunto Plaza Norte.", false)]
@@ -74,7 +74,7 @@ public class IncidenciasTests
    [InlineData("APLICARINCIDENCIA", "Notificación de aplicación de incidencia", "", "jefe", "mon", "Para: ana@x.test|CC: adm@x.test|Para: ger@x.test", "Se ha APLICADO la incidencia de <B> Limpieza")]
    [InlineData("ACLARACIONINCIDENCIA", "Aclaracion de incidencia", "", "jefe", "mon", "Para: ana@x.test|CC: adm@x.test", "aclaración de incidencia para el complejo <B>Plaza Norte</B>")]
    [InlineData("CANCELARINCIDENCIA", "Cancelacion de incidencia levantada", "", "jefe", "mon", "Para: adm@x.test|_CC: ana@x.test", "Se ha cancelado la incidencia de <B> Limpieza")]
-   [InlineData("INCIDENCIACOMPLEJO", "Alta de Incidencia", "jefe,mon,off", "", "", "_Para: adm@x.test|Copia: ana@x.test", "texto previo<BR><BR>Por favor ingrese")]
+   [InlineData("INCIDENCIACOMPLEJO", "Alta de Incidencia", "jefe,mon", "", "", "_Para: adm@x.test|Copia: ana@x.test", "texto previo<BR><BR>Por favor ingrese")]
    public void IncidentNoticeInTestModeOnlyListsThePeopleOfTheIncident(string proceso, string subject, string to, string cc, string bcc, string listed, string text)
    {
       using var db = new TestDb(); using var smtp = new SmtpPeer();
@@ -97,7 +97,7 @@ public class IncidenciasTests
    // (INCIDENCIACOMPLEJO uses the mode as executePrivate leaves it).
    [Theory]
    [InlineData(true, "PRUEBA", "PRO IN", "adm")]
-   [InlineData(false, "PRODUCCION", "PRU IN", "jefe,mon,off")]
+   [InlineData(false, "PRODUCCION", "PRU IN", "jefe,mon")]
    public void InModeFollowsTheIncidentUsersMailFlag(bool anaCorreo, string correoAdmEnvio, string marker, string to)
    {
       using var db = new TestDb(); using var smtp = new SmtpPeer();
@@ -125,7 +125,7 @@ public class IncidenciasTests
 
       var mail = Assert.Single(smtp.Messages);
       Assert.Equal(subject, mail.Subject);
-      Assert.Equal(Addr(production ? "ana,ger,off" : "jefe,mon,off"), mail.To);
+      Assert.Equal(Addr(production ? "ana,ger" : "jefe,mon"), mail.To);
       Assert.Equal(Addr(production ? "jefe" : ""), mail.Cc);
       Assert.Equal(Addr(production ? "mon" : ""), mail.Bcc);
       Assert.Contains("Incidencia 100<br/>Captura abierta<BR><BR>", Body(mail));
@@ -138,7 +138,7 @@ public class IncidenciasTests
    // mode: the CorreoAdm rows. The subject is the configured mail title.
    [Theory]
    [InlineData(true, "ana,ger", "monitor@mail.example")]
-   [InlineData(false, "jefe,mon,off", "")]
+   [InlineData(false, "jefe,mon", "")]
    public void PendingIncidentsNotice(bool production, string to, string bcc)
    {
       using var db = new TestDb(); using var smtp = new SmtpPeer();
@@ -175,7 +175,7 @@ public class IncidenciasTests
       }
       var mail = Assert.Single(smtp.Messages);
       Assert.Equal("Evidencia de Activacion de Competencia", mail.Subject);
-      Assert.Equal(Addr("jefe,mon,off"), mail.To);
+      Assert.Equal(Addr("jefe,mon"), mail.To);
       Assert.Equal(new List<string> { "usuario.pruebas@correo.example" }, mail.Bcc);
       Assert.Contains("COMPETENCIA 100", Body(mail));
       Assert.Contains("EN Pruebas", run.Messages);

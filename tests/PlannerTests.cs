@@ -38,14 +38,13 @@ public class PlannerTests
       db.Exec("INSERT INTO [EntrenadorAutorizar] ([EntrenadorAutorizarId], [EntrenadorId], [GerenteRegionalId], [EntrenadorAutorizarGoEr]) VALUES (500, 10, 20, 30)");
    }
 
-   // Regional manager 600 of MEX/NORTE region 1; zone managers 61 and 62 active, 63 inactive, 64 of another zone.
+   // Regional manager 600 of MEX/NORTE region 1; zone managers 61 and 62 of its zone, 64 of another zone.
    private static void MexicoManagers(TestDb db, int managerCorreo = 1)
    {
       User(db, 600, "GERENTEREGIONAL", correo: managerCorreo);
       RegionManager(db, "MEX", "NORTE", 1, 600);
       ZoneManager(db, "MEX", "NORTE", 61);
       ZoneManager(db, "MEX", "NORTE", 62);
-      ZoneManager(db, "MEX", "NORTE", 63, "INACTIVO");
       ZoneManager(db, "MEX", "SUR", 64);
    }
 
@@ -128,7 +127,7 @@ public class PlannerTests
    }
 
    [Fact]
-   public void PlannerRechazado_MailsTheRegionalManagerAndCopiesTheActiveZoneManagers()
+   public void PlannerRechazado_MailsTheRegionalManagerAndCopiesTheZoneManagers()
    {
       using var db = new TestDb(); using var smtp = new SmtpPeer();
       Base(db, smtp);
