@@ -76,8 +76,7 @@ namespace GeneXus.Data.NTier
 
 	public enum GXType
 	{
-		Int16, Int32, Int64, Number, Decimal, Boolean, Char, NChar, VarChar, NVarChar,
-		LongVarChar, NClob, Date, DateTime, DateTime2
+		Int16, Decimal, Boolean, Char, VarChar, Date
 	}
 
 	public class ParDef
@@ -92,13 +91,11 @@ namespace GeneXus.Data.NTier
 		// A nullable parameter takes two entries of the parameter values: its null flag, then
 		// its value.
 		public bool Nullable { get; set; }
-		public bool InDB { get; set; }
 	}
 
 	public static class GxErrorMask
 	{
-		public const int GX_NOMASK = 0, GX_MASKNOTFOUND = 1, GX_MASKLOOPLOCK = 2, GX_MASKDUPKEY = 4,
-			GX_MASKOBJEXIST = 8, GX_MASKFOREIGNKEY = 16;
+		public const int GX_NOMASK = 0, GX_MASKLOOPLOCK = 2;
 	}
 
 	public static class GxCacheFrequency

@@ -19,14 +19,10 @@ namespace GeneXus.Data.NTier
 	public interface IFieldGetter
 	{
 		short getShort(int col);
-		int getInt(int col);
 		long getLong(int col);
-		decimal getDecimal(int col);
-		String getString(int col, int size);
 		String getVarchar(int col);
 		bool getBool(int col);
 		DateTime getGXDate(int col);
-		DateTime getGXDateTime(int col);
 		bool wasNull(int col);
 	}
 
@@ -187,24 +183,9 @@ namespace GeneXus.Data.NTier
 			return wasNull(col) ? (short)0 : Convert.ToInt16(Value(col), CultureInfo.InvariantCulture);
 		}
 
-		public int getInt(int col)
-		{
-			return wasNull(col) ? 0 : Convert.ToInt32(Value(col), CultureInfo.InvariantCulture);
-		}
-
 		public long getLong(int col)
 		{
 			return wasNull(col) ? 0L : Convert.ToInt64(Value(col), CultureInfo.InvariantCulture);
-		}
-
-		public decimal getDecimal(int col)
-		{
-			return wasNull(col) ? 0m : Convert.ToDecimal(Value(col), CultureInfo.InvariantCulture);
-		}
-
-		public String getString(int col, int size)
-		{
-			return getVarchar(col);
 		}
 
 		public String getVarchar(int col)
@@ -228,20 +209,15 @@ namespace GeneXus.Data.NTier
 			return Convert.ToInt64(v, CultureInfo.InvariantCulture) != 0;
 		}
 
+		// Stored as text "yyyy-MM-dd" or "yyyy-MM-dd HH:mm:ss"; the date part is returned.
 		public DateTime getGXDate(int col)
-		{
-			return getGXDateTime(col).Date;
-		}
-
-		// Stored as text "yyyy-MM-dd" or "yyyy-MM-dd HH:mm:ss".
-		public DateTime getGXDateTime(int col)
 		{
 			if (wasNull(col))
 			{
 				return DateTime.MinValue;
 			}
 			return DateTime.ParseExact((String)Value(col), DateFormats, CultureInfo.InvariantCulture,
-				DateTimeStyles.None);
+				DateTimeStyles.None).Date;
 		}
 	}
 }

@@ -53,7 +53,6 @@ namespace GeneXus.Mail
 			BCC = new GXMailRecipientCollection();
 			Subject = "";
 			HTMLText = "";
-			Text = "";
 		}
 
 		public GXMailRecipientCollection To { get; private set; }
@@ -61,7 +60,6 @@ namespace GeneXus.Mail
 		public GXMailRecipientCollection BCC { get; private set; }
 		public String Subject { get; set; }
 		public String HTMLText { get; set; }
-		public String Text { get; set; }
 
 		public void Clear()
 		{
@@ -70,7 +68,6 @@ namespace GeneXus.Mail
 			BCC.Clear();
 			Subject = "";
 			HTMLText = "";
-			Text = "";
 		}
 	}
 
