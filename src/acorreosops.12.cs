@@ -230,6 +230,7 @@ namespace GeneXus.Programs {
 						if ( ( StringUtil.StrCmp(A282ComplejoEstatus, context.GetMessage( "ACTIVO", "")) == 0 ) )
 						{
 							W43Administrador = A43Administrador;
+							AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 							AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1795UsuarioEmail);
 							AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1795UsuarioEmail);
 							AV16MailMessage.To.Add(AV20EmpleadoMailRecipient);
@@ -287,6 +288,7 @@ namespace GeneXus.Programs {
 						A1795UsuarioEmail = P0011174_A1795UsuarioEmail[0];
 						n1795UsuarioEmail = P0011174_n1795UsuarioEmail[0];
 						W1799UsuarioId = A1799UsuarioId;
+						AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 						AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1795UsuarioEmail);
 						AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1795UsuarioEmail);
 						AV16MailMessage.To.Add(AV20EmpleadoMailRecipient);
@@ -306,6 +308,7 @@ namespace GeneXus.Programs {
 						A1795UsuarioEmail = P0011175_A1795UsuarioEmail[0];
 						n1795UsuarioEmail = P0011175_n1795UsuarioEmail[0];
 						W1799UsuarioId = A1799UsuarioId;
+						AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 						AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1795UsuarioEmail);
 						AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1795UsuarioEmail);
 						AV16MailMessage.To.Add(AV20EmpleadoMailRecipient);
@@ -335,10 +338,10 @@ namespace GeneXus.Programs {
 								n1795UsuarioEmail = P0011178_n1795UsuarioEmail[0];
 								A1795UsuarioEmail = P0011178_A1795UsuarioEmail[0];
 								n1795UsuarioEmail = P0011178_n1795UsuarioEmail[0];
+								AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 								AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1795UsuarioEmail);
 								AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1795UsuarioEmail);
-								// The same recipient object is reused for every address. Each Add
-								// is expected to keep the values it had at that moment.
+								// Each address is added as a new recipient.
 								AV16MailMessage.CC.Add(AV20EmpleadoMailRecipient);
 								pr_default.readNext(176);
 							}
@@ -352,6 +355,7 @@ namespace GeneXus.Programs {
 					pr_default.close(174);
 				}
 				// In production every message also gets this fixed BCC address, whatever the role.
+				AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 				AV20EmpleadoMailRecipient.Name = context.GetMessage( "bcc.copy@mail.example", "");
 				AV20EmpleadoMailRecipient.Address = context.GetMessage( "bcc.copy@mail.example", "");
 				AV16MailMessage.BCC.Add(AV20EmpleadoMailRecipient);

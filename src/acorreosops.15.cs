@@ -180,11 +180,10 @@ namespace GeneXus.Programs
 						A1795UsuarioEmail = P0011252_A1795UsuarioEmail[0];
 						n1795UsuarioEmail = P0011252_n1795UsuarioEmail[0];
 						AV46UsuarioAlias = StringUtil.Trim( A1763UsuarioAlias);
+						AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 						AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1816UsuarioNombreMostrar);
 						AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1795UsuarioEmail);
-						// In production each manager is added to To. The same
-						// AV20EmpleadoMailRecipient object is reassigned and added again on every
-						// row.
+						// In production each manager is added to To as a new recipient.
 						AV16MailMessage.To.Add(AV20EmpleadoMailRecipient);
 						AV59PaisZonaId = StringUtil.Trim( A901PaisZonaId);
 						AV61PaisId = StringUtil.Trim( A876PaisId);
@@ -213,6 +212,7 @@ namespace GeneXus.Programs
 						A1795UsuarioEmail = P0011253_A1795UsuarioEmail[0];
 						n1795UsuarioEmail = P0011253_n1795UsuarioEmail[0];
 						AV46UsuarioAlias = StringUtil.Trim( A1763UsuarioAlias);
+						AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 						AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1816UsuarioNombreMostrar);
 						AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1795UsuarioEmail);
 						AV16MailMessage.To.Add(AV20EmpleadoMailRecipient);

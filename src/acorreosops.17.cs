@@ -17,9 +17,9 @@ namespace GeneXus.Programs {
    {
       /// <summary>
       /// Builds the "Alta de actividad" message for AV28IdNumeric. When AV68UsuarioCorreo is false,
-      /// the recipients are only logged to GX_msglist, while the complexes are still marked as
-      /// notified in the database. When it is true, recipients are added to the message only if
-      /// AV22CorreoAdmEnvio is "PRODUCCION". The administrative recipients, the body and the SMTP
+      /// the recipients are only logged to GX_msglist and the complexes keep their notification
+      /// flag. When it is true, recipients are added to the message, and the complexes marked as
+      /// notified, only if AV22CorreoAdmEnvio is "PRODUCCION". The administrative recipients, the body and the SMTP
       /// session are set up in every case.
       /// </summary>
       protected void S333047( )
@@ -27,9 +27,8 @@ namespace GeneXus.Programs {
          /* Start */
          if ( ! AV68UsuarioCorreo )
          {
-            // In this branch addresses go to GX_msglist and not to AV16MailMessage, but the update
-            // below still clears ComplejoEnvioCorreo. A run in this mode therefore uses up the
-            // notification flag of each matched complex.
+            // In this branch addresses go to GX_msglist and not to AV16MailMessage, and
+            // ComplejoEnvioCorreo is left as it is for a later run that mails the complexes.
             GX_msglist.addItem(context.GetMessage( "En prueba", ""));
             /* Using cursor P0011266 */
             pr_default.execute(264, new Object[] {AV28IdNumeric});
@@ -118,19 +117,11 @@ namespace GeneXus.Programs {
                      {
                         if ( StringUtil.StrCmp(StringUtil.Trim( A312ComplejoRegionZona), StringUtil.Trim( AV40ComplejoRegionZona)) == 0 )
                         {
-                           // ComplejoEnvioCorreo works as a one-shot flag. A complex is addressed
-                           // only while it is true, and it is set to false right after, so the
-                           // next run skips it.
+                           // ComplejoEnvioCorreo works as a one-shot flag. A complex is listed
+                           // only while it is true; only a mailing run sets it to false.
                            if ( A3038ComplejoEnvioCorreo )
                            {
                               GX_msglist.addItem(context.GetMessage( "To ", "")+A1795UsuarioEmail);
-                              A3038ComplejoEnvioCorreo = false;
-                              // The null indicator is cleared so the update stores a real false
-                              // and not a null.
-                              n3038ComplejoEnvioCorreo = false;
-                              /* Using cursor P0011269 */
-                              pr_default.execute(267, new Object[] {n3038ComplejoEnvioCorreo, A3038ComplejoEnvioCorreo, n288ComplejoId, A288ComplejoId});
-                              pr_default.close(267);
                            }
                         }
                      }
@@ -157,10 +148,10 @@ namespace GeneXus.Programs {
                   A1814UsuarioNombre = P0011270_A1814UsuarioNombre[0];
                   n1814UsuarioNombre = P0011270_n1814UsuarioNombre[0];
                   W1799UsuarioId = A1799UsuarioId;
-                  // The assigned user is copied with their trimmed name and e-mail. Unlike the
-                  // test branch, this branch does not set AV46UsuarioAlias here, so the body
-                  // receives whatever alias that variable already holds.
+                  // The assigned user is copied with their trimmed name and e-mail. As in the
+                  // test branch, the body gets this user's alias.
                   AV16MailMessage.CC.New(StringUtil.Trim( A1814UsuarioNombre), StringUtil.Trim( A1795UsuarioEmail));
+                  AV46UsuarioAlias = StringUtil.Trim( AV80GcUsuarioAlias);
                   /* Using cursor P0011271 */
                   pr_default.execute(269, new Object[] {A1799UsuarioId});
                   while ( (pr_default.getStatus(269) != 101) )

@@ -51,6 +51,7 @@ namespace GeneXus.Programs {
 					// id is expanded below into every recipient of that distribution list.
 					if ( A747ListaCorreoId == 0 )
 					{
+						AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 						AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1573TareasNexusListaNombre);
 						AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1571TareasNexusListaCorreo);
 						AV16MailMessage.To.Add(AV20EmpleadoMailRecipient);
@@ -72,6 +73,7 @@ namespace GeneXus.Programs {
 							A392DestinatarioEmail = P001110_A392DestinatarioEmail[0];
 							A393DestinatarioId = P001110_A393DestinatarioId[0];
 							AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
+							AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 							AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A394DestinatarioNombre);
 							AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A392DestinatarioEmail);
 							AV16MailMessage.To.Add(AV20EmpleadoMailRecipient);
@@ -83,9 +85,9 @@ namespace GeneXus.Programs {
 					pr_default.readNext(7);
 				}
 				pr_default.close(7);
-				// The supervisor is always added as a blind copy. Because
-				// AV20EmpleadoMailRecipient is reused for every recipient, its fields are
-				// overwritten just before each Add.
+				// The supervisor is always added as a blind copy, as a new recipient like every
+				// other one.
+				AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 				AV20EmpleadoMailRecipient.Name = context.GetMessage( "Supervisor Correos", "");
 				AV20EmpleadoMailRecipient.Address = context.GetMessage( "supervisor@correo.example", "");
 				AV16MailMessage.BCC.Add(AV20EmpleadoMailRecipient);
@@ -232,13 +234,16 @@ namespace GeneXus.Programs {
 								AV16MailMessage.Clear();
 								AV16MailMessage.To.Clear();
 								AV16MailMessage.CC.Clear();
+								AV16MailMessage.BCC.Clear();
 								// Each reminder goes to a single person. The message is rebuilt
 								// from scratch on every pass, so one user's address never appears
 								// in another user's mail.
 								AV33ContadorCorreos = 0;
+								AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 								AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1758TuRecordatorioNombre);
 								AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1754TURecordatorioCorreo);
 								AV16MailMessage.To.Add(AV20EmpleadoMailRecipient);
+								AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 								AV20EmpleadoMailRecipient.Name = context.GetMessage( "Supervisor Correos", "");
 								AV20EmpleadoMailRecipient.Address = context.GetMessage( "supervisor@correo.example", "");
 								AV16MailMessage.BCC.Add(AV20EmpleadoMailRecipient);

@@ -38,6 +38,7 @@ namespace GeneXus.Programs {
 					pr_default.readNext(15);
 				}
 				pr_default.close(15);
+				AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 				AV20EmpleadoMailRecipient.Name = context.GetMessage( "Usuario Pruebas", "");
 				AV20EmpleadoMailRecipient.Address = context.GetMessage( "usuario.pruebas@correo.example", "");
 				// In test mode a fixed test user is always blind-copied, in addition to the

@@ -80,7 +80,6 @@ namespace GeneXus.Programs {
          else if ( StringUtil.StrCmp(StringUtil.Trim( AV22CorreoAdmEnvio), context.GetMessage( "PRODUCCION", "")) == 0 )
          {
             GX_msglist.addItem(context.GetMessage( "En produccion", ""));
-            AV32TextoCorreoVarChar = AV32TextoCorreoVarChar + context.GetMessage( "<BR><BR>", "");
             /* Using cursor P001129 */
             pr_default.execute(27);
             while ( (pr_default.getStatus(27) != 101) )

@@ -812,8 +812,8 @@ namespace GeneXus.Programs {
                      if ( StringUtil.StrCmp(A2824GerenteRol, context.GetMessage( "GERENTEREGIONAL", "")) == 0 )
                      {
                         // The recipient's name is set to its address here, not to a display name.
-                        // The same AV20EmpleadoMailRecipient variable is filled and added for each
-                        // match.
+                        // Each match is added as a new recipient.
+                        AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
                         AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1795UsuarioEmail);
                         AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1795UsuarioEmail);
                         AV16MailMessage.CC.Add(AV20EmpleadoMailRecipient);
@@ -1129,9 +1129,9 @@ namespace GeneXus.Programs {
                   {
                      if ( StringUtil.StrCmp(StringUtil.Trim( A1796UsuarioEstatus), context.GetMessage( "ACTIVO", "")) == 0 )
                      {
-                        // The recipient is filled with the display name and address and added
-                        // through the shared AV20EmpleadoMailRecipient variable, as in the
-                        // "GERENTEZONA" branch.
+                        // A new recipient is filled with the display name and address and added,
+                        // as in the "GERENTEZONA" branch.
+                        AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
                         AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1816UsuarioNombreMostrar);
                         AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1795UsuarioEmail);
                         AV16MailMessage.CC.Add(AV20EmpleadoMailRecipient);

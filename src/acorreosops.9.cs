@@ -133,7 +133,8 @@ namespace GeneXus.Programs {
                n1795UsuarioEmail = P0011118_n1795UsuarioEmail[0];
                W1799UsuarioId = A1799UsuarioId;
                // Name and Address both get the trimmed e-mail, so the recipient shows as its own
-               // address. The same recipient object is reused for every Add.
+               // address. Each Add takes a new recipient.
+               AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
                AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1795UsuarioEmail);
                AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1795UsuarioEmail);
                AV16MailMessage.To.Add(AV20EmpleadoMailRecipient);
@@ -150,6 +151,7 @@ namespace GeneXus.Programs {
                A1795UsuarioEmail = P0011119_A1795UsuarioEmail[0];
                n1795UsuarioEmail = P0011119_n1795UsuarioEmail[0];
                A1799UsuarioId = P0011119_A1799UsuarioId[0];
+               AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
                AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1795UsuarioEmail);
                AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1795UsuarioEmail);
                AV16MailMessage.CC.Add(AV20EmpleadoMailRecipient);
@@ -346,6 +348,7 @@ namespace GeneXus.Programs {
                A1795UsuarioEmail = P0011126_A1795UsuarioEmail[0];
                n1795UsuarioEmail = P0011126_n1795UsuarioEmail[0];
                W1799UsuarioId = A1799UsuarioId;
+               AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
                AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1795UsuarioEmail);
                AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1795UsuarioEmail);
                AV16MailMessage.To.Add(AV20EmpleadoMailRecipient);
@@ -361,6 +364,7 @@ namespace GeneXus.Programs {
                A1795UsuarioEmail = P0011127_A1795UsuarioEmail[0];
                n1795UsuarioEmail = P0011127_n1795UsuarioEmail[0];
                W1799UsuarioId = A1799UsuarioId;
+               AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
                AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1795UsuarioEmail);
                AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1795UsuarioEmail);
                AV16MailMessage.To.Add(AV20EmpleadoMailRecipient);
@@ -391,6 +395,7 @@ namespace GeneXus.Programs {
                      n1795UsuarioEmail = P0011130_n1795UsuarioEmail[0];
                      A1795UsuarioEmail = P0011130_A1795UsuarioEmail[0];
                      n1795UsuarioEmail = P0011130_n1795UsuarioEmail[0];
+                     AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
                      AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A1795UsuarioEmail);
                      AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A1795UsuarioEmail);
                      AV16MailMessage.CC.Add(AV20EmpleadoMailRecipient);

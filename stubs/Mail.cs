@@ -31,10 +31,9 @@ namespace GeneXus.Mail
 			List.Add(new GXMailRecipient(name, address));
 		}
 
-		// Stores a copy: callers fill one recipient object and add it again and again.
 		public void Add(GXMailRecipient recipient)
 		{
-			List.Add(new GXMailRecipient(recipient.Name, recipient.Address));
+			List.Add(recipient);
 		}
 
 		// index is 1-based.
@@ -61,11 +60,9 @@ namespace GeneXus.Mail
 		public String Subject { get; set; }
 		public String HTMLText { get; set; }
 
+		// Empties the content; callers clear the recipient lists themselves.
 		public void Clear()
 		{
-			To.Clear();
-			CC.Clear();
-			BCC.Clear();
 			Subject = "";
 			HTMLText = "";
 		}

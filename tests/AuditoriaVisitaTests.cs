@@ -51,6 +51,31 @@ public class AuditoriaVisitaTests
       Assert.Equal("SI", run.MensajeEnviado);
    }
 
+   // A zone manager registers on a Canadian site: each regional manager of the site's region and
+   // each active coordinator of Canada is copied with an address of its own.
+   [Fact]
+   public void AltaAuditoriaInProductionByAZoneManagerCopiesEachRegionalManagerAndCoordinator()
+   {
+      using var db = new TestDb();
+      using var smtp = new SmtpPeer();
+      db.Configure(smtp.Port);
+      Seed(db, "AUD", "PRODUCCION", 1);
+      db.Exec(@"INSERT INTO [Usuario] ([UsuarioId], [RolId], [UsuarioCorreo], [UsuarioEmail], [UsuarioNombreMostrar], [UsuarioIdioma], [UsuarioEstatus]) VALUES
+         (8, 'COORDINADOROPERACIONES', 1, 'coord1.ca@ops.test', 'Coord 1', 'CA', 'ACTIVO'),
+         (9, 'COORDINADOROPERACIONES', 1, 'coord2.ca@ops.test', 'Coord 2', 'CA', 'ACTIVO'),
+         (12, 'GERENTEREGIONAL', 1, 'gr1.ca@ops.test', 'GR 1', 'CA', 'ACTIVO'),
+         (14, 'GERENTEREGIONAL', 1, 'gr2.ca@ops.test', 'GR 2', 'CA', 'ACTIVO');
+         INSERT INTO [Complejo] ([ComplejoId], [ComplejoRegionPais], [ComplejoRegionZona], [ComplejoRegionRegion], [Administrador]) VALUES ('20', 'CA', 'ESTE', 1, 1);
+         INSERT INTO [PaisZonaRegionesGerente] VALUES ('CA', 'ESTE', 1, 12, 'GERENTEREGIONAL', 'ACTIVO'), ('CA', 'ESTE', 1, 14, 'GERENTEREGIONAL', 'ACTIVO')");
+      db.Exec("INSERT INTO [Tarea] VALUES (101, 20, 3, 'CA', 'GERENTEZONA', 'AUDITORIA')");
+
+      Procedure.Run(db, "AUD", 101, "", "texto", "", "ALTAAUDITORIA");
+
+      var mail = Assert.Single(smtp.Messages);
+      Assert.Equal(new[] { "admin@site.test", "zona.norte@ops.test", "to@adm.test" }, mail.To);
+      Assert.Equal(new[] { "gr1.ca@ops.test", "gr2.ca@ops.test", "coord1.ca@ops.test", "coord2.ca@ops.test" }, mail.Cc);
+   }
+
    // Test mode on a Canadian site: the recipients are only listed and the mail goes to the admin
    // rows. The active coordinators of Canada are listed unless the registrant's role is the
    // coordinator's own (the user with the task's id, whose role the check once read, is absent).

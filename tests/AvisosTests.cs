@@ -127,7 +127,7 @@ public class AvisosTests
    }
 
    [Fact]
-   public void AsignacionActividad_MailsTheSitesOfTheUsersRegionAndSwitchesTheirFlagOff()
+   public void AsignacionActividad_MailsTheSitesOfTheUsersRegionAndSwitchesTheirFlagOff_TestModeKeepsIt()
    {
       using var smtp = new SmtpPeer();
       using (var db = Seed(smtp))
@@ -139,19 +139,19 @@ public class AvisosTests
          Assert.Equal(new[] { "u40@x.test", "adm-cc@x.test" }, mail.Cc);
          Assert.Equal(new[] { "adm-bcc@x.test" }, mail.Bcc);
          Assert.Equal("Alta de actividad", mail.Subject);
-         Assert.Contains("opacity:1;\">AsignacionActividad 40<br/><br/>Actividad X</div>", mail.Html);
+         Assert.Contains("opacity:1;\">AsignacionActividad 40<br/>u40<br/>Actividad X</div>", mail.Html);
          Assert.Equal("C1=0,C2=0,C3=0,C4=1,C5=1", Flags(db));
          // A second run finds no site with its flag on.
          Procedure.Run(db, "PROD", 40, "", "Actividad X", "", "AsignacionActividad");
          Assert.Equal(new[] { "adm-to@x.test" }, smtp.Messages[1].To);
       }
-      // User 45 has mail off: the sites are only listed, but their flags are still switched off.
+      // User 45 has mail off: the sites are only listed and keep their flags.
       using (var db = Seed(smtp))
       {
          var run = Procedure.Run(db, "TEST", 45, "", "Actividad Y", "", "AsignacionActividad");
          Assert.Equal(AdmTest.Order(), smtp.Messages[2].Recipients.Order());
          Assert.Equal(new[] { "Cc u45@x.test", "To adm41@x.test", "To adm42@x.test" }, run.Messages.Skip(1).Take(3));
-         Assert.Equal("C1=0,C2=0,C3=0,C4=1,C5=1", Flags(db));
+         Assert.Equal("C1=1,C2=1,C3=0,C4=1,C5=1", Flags(db));
       }
    }
 
