@@ -19,8 +19,8 @@ namespace GeneXus.Programs {
       /// Builds the "Alta de actividad" message for AV28IdNumeric. When AV68UsuarioCorreo is false,
       /// the recipients are only logged to GX_msglist and the complexes keep their notification
       /// flag. When it is true, recipients are added to the message, and the complexes marked as
-      /// notified, only if AV22CorreoAdmEnvio is "PRODUCCION". The administrative recipients, the body and the SMTP
-      /// session are set up in every case.
+      /// notified, only if AV22CorreoAdmEnvio is "PRODUCCION". The administrative recipients, the
+      /// body and the SMTP session are set up in every case.
       /// </summary>
       protected void S333047( )
       {
