@@ -34,7 +34,7 @@ namespace GeneXus.Metadata
 
 namespace GeneXus
 {
-	// acorreosops.8.cs calls ClassLoader without `using GeneXus.Metadata`; code in namespace
+	// acorreosops.AltaAuditoria.cs calls ClassLoader without `using GeneXus.Metadata`; code in namespace
 	// GeneXus.Programs sees the types of namespace GeneXus, so this forwards to the one above.
 	public static class ClassLoader
 	{
