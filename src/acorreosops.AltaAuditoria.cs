@@ -8,6 +8,8 @@ using GeneXus.Utils;
 
 using GeneXus.Http;
 
+using GeneXus.Metadata;
+
 
 
 using System.Net.Mail;

@@ -8,7 +8,7 @@ using GeneXus.Drawing;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resorces;
+using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus;

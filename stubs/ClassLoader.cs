@@ -31,16 +31,3 @@ namespace GeneXus.Metadata
 		}
 	}
 }
-
-namespace GeneXus
-{
-	// acorreosops.AltaAuditoria.cs calls ClassLoader without `using GeneXus.Metadata`; code in namespace
-	// GeneXus.Programs sees the types of namespace GeneXus, so this forwards to the one above.
-	public static class ClassLoader
-	{
-		public static Object GetInstance(String assemblyName, String className, Object[] constructorArgs)
-		{
-			return GeneXus.Metadata.ClassLoader.GetInstance(assemblyName, className, constructorArgs);
-		}
-	}
-}

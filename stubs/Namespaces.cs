@@ -28,7 +28,6 @@ namespace GeneXus.Mail.Configuration { internal class NamespacePlaceholder { } }
 namespace GeneXus.Mail.Message { internal class NamespacePlaceholder { } }
 namespace GeneXus.Mail.SMTPCredentials { internal class NamespacePlaceholder { } }
 namespace GeneXus.Messages { internal class NamespacePlaceholder { } }
-namespace GeneXus.Resorces { internal class NamespacePlaceholder { } }
 namespace GeneXus.Resources { internal class NamespacePlaceholder { } }
 namespace GeneXus.Search { internal class NamespacePlaceholder { } }
 namespace GeneXus.Security { internal class NamespacePlaceholder { } }
