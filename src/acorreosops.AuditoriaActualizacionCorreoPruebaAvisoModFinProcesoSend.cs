@@ -237,7 +237,7 @@ namespace GeneXus.Programs {
 			AV26WebWrapper.BaseURL = StringUtil.Trim( AV13ConfiguracionUrl);
 			// The id is formatted as a 10-digit-wide number and encrypted, so the follow-up page
 			// receives an opaque key instead of the raw id.
-			AV87Llave = Crypto.Encrypt64( StringUtil.Str( (decimal)(AV28IdNumeric), 10, 0), context.GetMessage( "ENCRYPTION_KEY_PLACEHOLDER", ""));
+			AV87Llave = Crypto.Encrypt64( StringUtil.Str( AV28IdNumeric, 10, 0), context.GetMessage( "ENCRYPTION_KEY_PLACEHOLDER", ""));
 			WebObj = (GXHttpHandler)ClassLoader.GetInstance("correoseguimiento", "GeneXus.Programs.correoseguimiento", new Object[] {new GxContext( context.handle, context.DataStores, context.HttpContext)});
 			// The second argument is a fixed flag of 1 passed to the follow-up page.
 			WebObj.setparameters( new Object[] {AV87Llave, (short)(1)});
@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
 			AV16MailMessage.Subject = context.GetMessage( "Seguimiento de Actividades", "");
 			AV26WebWrapper.BaseURL = StringUtil.Trim( AV13ConfiguracionUrl);
 			// AV87Llave is computed here but is not passed to the page below.
-			AV87Llave = Crypto.Encrypt64( StringUtil.Str( (decimal)(AV28IdNumeric), 10, 0), context.GetMessage( "ENCRYPTION_KEY_PLACEHOLDER", ""));
+			AV87Llave = Crypto.Encrypt64( StringUtil.Str( AV28IdNumeric, 10, 0), context.GetMessage( "ENCRYPTION_KEY_PLACEHOLDER", ""));
 			WebObj = (GXHttpHandler)ClassLoader.GetInstance("correoavisos", "GeneXus.Programs.correoavisos", new Object[] {new GxContext( context.handle, context.DataStores, context.HttpContext)});
 			// Id zero and empty alias and text render a generic body for "ModificacionFinProceso".
 			WebObj.setparameters( new Object[] {(short)(0), "", "", context.GetMessage( "ModificacionFinProceso", "")});
@@ -319,40 +319,40 @@ namespace GeneXus.Programs {
 			/* 'ENVIA_CORREO2' Routine */
 			AV27MailSMTPSession.Login();
 			AV27MailSMTPSession.Send(AV16MailMessage);
-			GX_msglist.addItem(context.GetMessage( "_De: ", "")+((GeneXus.Mail.GXMailSession)AV27MailSMTPSession).Sender.Address);
+			GX_msglist.addItem(context.GetMessage( "_De: ", "")+AV27MailSMTPSession.Sender.Address);
 			// The counter restarts on each send, so numbering never continues from an earlier
 			// message.
 			AV33ContadorCorreos = 0;
 			// A nonzero ErrCode after Send marks failure; the error text is kept in
 			// AV75ErrorVarChar and both AV14Enviado and AV29MensajeEnviado become "NO".
-			if ( ((GeneXus.Mail.GXMailSession)AV27MailSMTPSession).ErrCode != 0 )
+			if ( AV27MailSMTPSession.ErrCode != 0 )
 			{
-				GX_msglist.addItem(((GeneXus.Mail.GXMailSession)AV27MailSMTPSession).ErrDescription);
-				AV75ErrorVarChar = ((GeneXus.Mail.GXMailSession)AV27MailSMTPSession).ErrDescription;
+				GX_msglist.addItem(AV27MailSMTPSession.ErrDescription);
+				AV75ErrorVarChar = AV27MailSMTPSession.ErrDescription;
 				GX_msglist.addItem(context.GetMessage( "Mensaje NO enviado a:", ""));
 				AV14Enviado = context.GetMessage( "NO", "");
 				AV31i = 1;
 				// Collections are walked from index 1, matching the one-based Item access of the
 				// mail collections.
-				while ( AV31i <= ((System.Collections.CollectionBase)(AV16MailMessage.To)).Count )
+				while ( AV31i <= AV16MailMessage.To.Count )
 				{
-					AV33ContadorCorreos = (int)(AV33ContadorCorreos+1);
-					GX_msglist.addItem(context.GetMessage( "Para: ", "")+AV16MailMessage.To.Item((int)(AV31i)).Address+context.GetMessage( " (", "")+StringUtil.Trim( StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0))+context.GetMessage( ")", ""));
-					AV31i = (long)(AV31i+1);
+					AV33ContadorCorreos = AV33ContadorCorreos+1;
+					GX_msglist.addItem(context.GetMessage( "Para: ", "")+AV16MailMessage.To.Item((int)(AV31i)).Address+context.GetMessage( " (", "")+StringUtil.Trim( StringUtil.Str( AV33ContadorCorreos, 10, 0))+context.GetMessage( ")", ""));
+					AV31i = AV31i+1;
 				}
 				AV31i = 1;
-				while ( AV31i <= ((System.Collections.CollectionBase)(AV16MailMessage.CC)).Count )
+				while ( AV31i <= AV16MailMessage.CC.Count )
 				{
-					AV33ContadorCorreos = (int)(AV33ContadorCorreos+1);
-					GX_msglist.addItem(context.GetMessage( "_CC: ", "")+AV16MailMessage.CC.Item((int)(AV31i)).Address+context.GetMessage( " (", "")+StringUtil.Trim( StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0))+context.GetMessage( ")", ""));
-					AV31i = (long)(AV31i+1);
+					AV33ContadorCorreos = AV33ContadorCorreos+1;
+					GX_msglist.addItem(context.GetMessage( "_CC: ", "")+AV16MailMessage.CC.Item((int)(AV31i)).Address+context.GetMessage( " (", "")+StringUtil.Trim( StringUtil.Str( AV33ContadorCorreos, 10, 0))+context.GetMessage( ")", ""));
+					AV31i = AV31i+1;
 				}
 				AV31i = 1;
-				while ( AV31i <= ((System.Collections.CollectionBase)(AV16MailMessage.BCC)).Count )
+				while ( AV31i <= AV16MailMessage.BCC.Count )
 				{
-					AV33ContadorCorreos = (int)(AV33ContadorCorreos+1);
-					GX_msglist.addItem(context.GetMessage( "CCO: ", "")+AV16MailMessage.BCC.Item((int)(AV31i)).Address+context.GetMessage( " (", "")+StringUtil.Trim( StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0))+context.GetMessage( ")", ""));
-					AV31i = (long)(AV31i+1);
+					AV33ContadorCorreos = AV33ContadorCorreos+1;
+					GX_msglist.addItem(context.GetMessage( "CCO: ", "")+AV16MailMessage.BCC.Item((int)(AV31i)).Address+context.GetMessage( " (", "")+StringUtil.Trim( StringUtil.Str( AV33ContadorCorreos, 10, 0))+context.GetMessage( ")", ""));
+					AV31i = AV31i+1;
 				}
 				AV29MensajeEnviado = context.GetMessage( "NO", "");
 			}
@@ -361,31 +361,31 @@ namespace GeneXus.Programs {
 				GX_msglist.addItem(context.GetMessage( "Mensaje enviado a:", ""));
 				AV14Enviado = context.GetMessage( "SI", "");
 				AV31i = 1;
-				while ( AV31i <= ((System.Collections.CollectionBase)(AV16MailMessage.To)).Count )
+				while ( AV31i <= AV16MailMessage.To.Count )
 				{
-					AV33ContadorCorreos = (int)(AV33ContadorCorreos+1);
-					GX_msglist.addItem(context.GetMessage( "Para: ", "")+AV16MailMessage.To.Item((int)(AV31i)).Address+context.GetMessage( " (", "")+StringUtil.Trim( StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0))+context.GetMessage( ")", ""));
-					AV31i = (long)(AV31i+1);
+					AV33ContadorCorreos = AV33ContadorCorreos+1;
+					GX_msglist.addItem(context.GetMessage( "Para: ", "")+AV16MailMessage.To.Item((int)(AV31i)).Address+context.GetMessage( " (", "")+StringUtil.Trim( StringUtil.Str( AV33ContadorCorreos, 10, 0))+context.GetMessage( ")", ""));
+					AV31i = AV31i+1;
 				}
 				AV31i = 1;
-				while ( AV31i <= ((System.Collections.CollectionBase)(AV16MailMessage.CC)).Count )
+				while ( AV31i <= AV16MailMessage.CC.Count )
 				{
-					AV33ContadorCorreos = (int)(AV33ContadorCorreos+1);
-					GX_msglist.addItem(context.GetMessage( "_CC: ", "")+AV16MailMessage.CC.Item((int)(AV31i)).Address+context.GetMessage( " (", "")+StringUtil.Trim( StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0))+context.GetMessage( ")", ""));
-					AV31i = (long)(AV31i+1);
+					AV33ContadorCorreos = AV33ContadorCorreos+1;
+					GX_msglist.addItem(context.GetMessage( "_CC: ", "")+AV16MailMessage.CC.Item((int)(AV31i)).Address+context.GetMessage( " (", "")+StringUtil.Trim( StringUtil.Str( AV33ContadorCorreos, 10, 0))+context.GetMessage( ")", ""));
+					AV31i = AV31i+1;
 				}
 				AV31i = 1;
-				while ( AV31i <= ((System.Collections.CollectionBase)(AV16MailMessage.BCC)).Count )
+				while ( AV31i <= AV16MailMessage.BCC.Count )
 				{
-					AV33ContadorCorreos = (int)(AV33ContadorCorreos+1);
-					GX_msglist.addItem(context.GetMessage( "CCO: ", "")+AV16MailMessage.BCC.Item((int)(AV31i)).Address+context.GetMessage( " (", "")+StringUtil.Trim( StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0))+context.GetMessage( ")", ""));
-					AV31i = (long)(AV31i+1);
+					AV33ContadorCorreos = AV33ContadorCorreos+1;
+					GX_msglist.addItem(context.GetMessage( "CCO: ", "")+AV16MailMessage.BCC.Item((int)(AV31i)).Address+context.GetMessage( " (", "")+StringUtil.Trim( StringUtil.Str( AV33ContadorCorreos, 10, 0))+context.GetMessage( ")", ""));
+					AV31i = AV31i+1;
 				}
 				AV29MensajeEnviado = context.GetMessage( "SI", "");
 			}
 			// Logout runs on both outcomes, and AV15Intento counts every attempt, failed or not.
 			AV27MailSMTPSession.Logout();
-			AV15Intento = (int)(AV15Intento+1);
+			AV15Intento = AV15Intento+1;
 		}
 
 		protected void cleanup( )

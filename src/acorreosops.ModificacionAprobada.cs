@@ -652,7 +652,7 @@ namespace GeneXus.Programs
 			// The page is rendered from the record id, the alias picked above, the text and the
 			// notice key "ModificacionAprobada". Because of this, the alias has to be set by the
 			// role branches before this line.
-			WebObj.setparameters(new Object[] {AV28IdNumeric, (string)AV46UsuarioAlias, (string)AV32TextoCorreoVarChar, context.GetMessage("ModificacionAprobada", "")});
+			WebObj.setparameters(new Object[] {AV28IdNumeric, AV46UsuarioAlias, AV32TextoCorreoVarChar, context.GetMessage("ModificacionAprobada", "")});
 			AV26WebWrapper.Source = WebObj;
 			// Every style that sets opacity to 0 in the rendered page is rewritten to opacity 1,
 			// so any content the page hides shows in the mail body.

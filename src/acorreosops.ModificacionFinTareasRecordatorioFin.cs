@@ -337,7 +337,7 @@ namespace GeneXus.Programs
 						// included.
 						if ( StringUtil.StrCmp(StringUtil.Trim( A1740TnUsuarioEstatus), context.GetMessage( "TERMINADO", "")) != 0 )
 						{
-							AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
+							AV33ContadorCorreos = AV33ContadorCorreos+1;
 							// The address is also used as the display name, because no name column
 							// is read for participants.
 							AV16MailMessage.BCC.New(StringUtil.Trim( A1795UsuarioEmail), StringUtil.Trim( A1795UsuarioEmail));

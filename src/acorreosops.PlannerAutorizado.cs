@@ -469,9 +469,9 @@ namespace GeneXus.Programs {
 			AV16MailMessage.HTMLText = StringUtil.StringReplace( AV26WebWrapper.GetResponse(), context.GetMessage( "-moz-opacity:0;opacity:0;", ""), context.GetMessage( "-moz-opacity:0;opacity:1;", ""));
 			// The host, sender name and sender address come from configuration. They must be set
 			// before S121 runs.
-			AV27MailSMTPSession.Host = (string)(StringUtil.Trim( StringUtil.Trim( AV89ConfiguracionIpCorreo)));
-			AV27MailSMTPSession.Sender.Name = (string)(StringUtil.Trim( AV9ConfiguracionCuentaDescripcion));
-			AV27MailSMTPSession.Sender.Address = (string)(StringUtil.Trim( AV8ConfiguracionCuenta));
+			AV27MailSMTPSession.Host = StringUtil.Trim( StringUtil.Trim( AV89ConfiguracionIpCorreo));
+			AV27MailSMTPSession.Sender.Name = StringUtil.Trim( AV9ConfiguracionCuentaDescripcion);
+			AV27MailSMTPSession.Sender.Address = StringUtil.Trim( AV8ConfiguracionCuenta);
 			S121( ) ;
 			// The returnInSub flag is carried back to the caller unchanged.
 			if ( returnInSub )

@@ -57,8 +57,8 @@ namespace GeneXus.Programs {
 						AV16MailMessage.To.Add(AV20EmpleadoMailRecipient);
 						// Running count used only to number the log lines. With two direct rows
 						// and a three-member list, the log lines read (1) through (5).
-						AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
-						GX_msglist.addItem( context.GetMessage( "Correo ", "")+AV20EmpleadoMailRecipient.Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
+						AV33ContadorCorreos = AV33ContadorCorreos+1;
+						GX_msglist.addItem( context.GetMessage( "Correo ", "")+AV20EmpleadoMailRecipient.Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
 					}
 					else
 					{
@@ -72,12 +72,12 @@ namespace GeneXus.Programs {
 							n394DestinatarioNombre = P001110_n394DestinatarioNombre[0];
 							A392DestinatarioEmail = P001110_A392DestinatarioEmail[0];
 							A393DestinatarioId = P001110_A393DestinatarioId[0];
-							AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
+							AV33ContadorCorreos = AV33ContadorCorreos+1;
 							AV20EmpleadoMailRecipient = new GeneXus.Mail.GXMailRecipient();
 							AV20EmpleadoMailRecipient.Name = StringUtil.Trim( A394DestinatarioNombre);
 							AV20EmpleadoMailRecipient.Address = StringUtil.Trim( A392DestinatarioEmail);
 							AV16MailMessage.To.Add(AV20EmpleadoMailRecipient);
-							GX_msglist.addItem( context.GetMessage( "Correo ", "")+AV20EmpleadoMailRecipient.Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
+							GX_msglist.addItem( context.GetMessage( "Correo ", "")+AV20EmpleadoMailRecipient.Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
 							pr_default.readNext(8);
 						}
 						pr_default.close(8);
@@ -124,23 +124,23 @@ namespace GeneXus.Programs {
 					// Collection items are 1-based, so the index runs from 1 to Count inclusive.
 					while ( AV31i <= AV16MailMessage.To.Count )
 					{
-						AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
-						GX_msglist.addItem( context.GetMessage( "___to: ", "")+AV16MailMessage.To.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
-						AV31i = (short)(AV31i+1);
+						AV33ContadorCorreos = AV33ContadorCorreos+1;
+						GX_msglist.addItem( context.GetMessage( "___to: ", "")+AV16MailMessage.To.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
+						AV31i = AV31i+1;
 					}
 					AV31i = 1;
 					while ( AV31i <= AV16MailMessage.CC.Count )
 					{
-						AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
-						GX_msglist.addItem( context.GetMessage( "___cc: ", "")+AV16MailMessage.CC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
-						AV31i = (short)(AV31i+1);
+						AV33ContadorCorreos = AV33ContadorCorreos+1;
+						GX_msglist.addItem( context.GetMessage( "___cc: ", "")+AV16MailMessage.CC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
+						AV31i = AV31i+1;
 					}
 					AV31i = 1;
 					while ( AV31i <= AV16MailMessage.BCC.Count )
 					{
-						AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
-						GX_msglist.addItem( context.GetMessage( "__bcc: ", "")+AV16MailMessage.BCC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
-						AV31i = (short)(AV31i+1);
+						AV33ContadorCorreos = AV33ContadorCorreos+1;
+						GX_msglist.addItem( context.GetMessage( "__bcc: ", "")+AV16MailMessage.BCC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
+						AV31i = AV31i+1;
 					}
 					AV29MensajeEnviado = context.GetMessage( "NO", "");
 				}
@@ -151,28 +151,28 @@ namespace GeneXus.Programs {
 					AV31i = 1;
 					while ( AV31i <= AV16MailMessage.To.Count )
 					{
-						AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
-						GX_msglist.addItem( context.GetMessage( "___to: ", "")+AV16MailMessage.To.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
-						AV31i = (short)(AV31i+1);
+						AV33ContadorCorreos = AV33ContadorCorreos+1;
+						GX_msglist.addItem( context.GetMessage( "___to: ", "")+AV16MailMessage.To.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
+						AV31i = AV31i+1;
 					}
 					AV31i = 1;
 					while ( AV31i <= AV16MailMessage.CC.Count )
 					{
-						AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
-						GX_msglist.addItem( context.GetMessage( "___cc: ", "")+AV16MailMessage.CC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
-						AV31i = (short)(AV31i+1);
+						AV33ContadorCorreos = AV33ContadorCorreos+1;
+						GX_msglist.addItem( context.GetMessage( "___cc: ", "")+AV16MailMessage.CC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
+						AV31i = AV31i+1;
 					}
 					AV31i = 1;
 					while ( AV31i <= AV16MailMessage.BCC.Count )
 					{
-						AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
-						GX_msglist.addItem( context.GetMessage( "__bcc: ", "")+AV16MailMessage.BCC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
-						AV31i = (short)(AV31i+1);
+						AV33ContadorCorreos = AV33ContadorCorreos+1;
+						GX_msglist.addItem( context.GetMessage( "__bcc: ", "")+AV16MailMessage.BCC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
+						AV31i = AV31i+1;
 					}
 					AV29MensajeEnviado = context.GetMessage( "SI", "");
 				}
 				AV27MailSMTPSession.Logout();
-				AV15Intento = (short)(AV15Intento+1);
+				AV15Intento = AV15Intento+1;
 			}
 			else if ( StringUtil.StrCmp(StringUtil.Trim( AV17ProcesoTipo), context.GetMessage( "TAREASRECORDATORIO", "")) == 0 )
 			{
@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
 						{
 							// The counter goes up before the send, so it counts attempts whether
 							// or not delivery succeeded.
-							AV37CorreosEnviados = (int)(AV37CorreosEnviados+1);
+							AV37CorreosEnviados = AV37CorreosEnviados+1;
 							AV15Intento = 1;
 							AV14Enviado = context.GetMessage( "NO", "");
 							AV36SelUsuarioId = A1799UsuarioId;
@@ -269,23 +269,23 @@ namespace GeneXus.Programs {
 									AV31i = 1;
 									while ( AV31i <= AV16MailMessage.To.Count )
 									{
-										AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
-										GX_msglist.addItem( context.GetMessage( "___to: ", "")+AV16MailMessage.To.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
-										AV31i = (short)(AV31i+1);
+										AV33ContadorCorreos = AV33ContadorCorreos+1;
+										GX_msglist.addItem( context.GetMessage( "___to: ", "")+AV16MailMessage.To.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
+										AV31i = AV31i+1;
 									}
 									AV31i = 1;
 									while ( AV31i <= AV16MailMessage.CC.Count )
 									{
-										AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
-										GX_msglist.addItem( context.GetMessage( "___cc: ", "")+AV16MailMessage.CC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
-										AV31i = (short)(AV31i+1);
+										AV33ContadorCorreos = AV33ContadorCorreos+1;
+										GX_msglist.addItem( context.GetMessage( "___cc: ", "")+AV16MailMessage.CC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
+										AV31i = AV31i+1;
 									}
 									AV31i = 1;
 									while ( AV31i <= AV16MailMessage.BCC.Count )
 									{
-										AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
-										GX_msglist.addItem( context.GetMessage( "__bcc: ", "")+AV16MailMessage.BCC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
-										AV31i = (short)(AV31i+1);
+										AV33ContadorCorreos = AV33ContadorCorreos+1;
+										GX_msglist.addItem( context.GetMessage( "__bcc: ", "")+AV16MailMessage.BCC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
+										AV31i = AV31i+1;
 									}
 									AV29MensajeEnviado = context.GetMessage( "NO", "");
 								}
@@ -296,28 +296,28 @@ namespace GeneXus.Programs {
 									AV31i = 1;
 									while ( AV31i <= AV16MailMessage.To.Count )
 									{
-										AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
-										GX_msglist.addItem( context.GetMessage( "___to: ", "")+AV16MailMessage.To.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
-										AV31i = (short)(AV31i+1);
+										AV33ContadorCorreos = AV33ContadorCorreos+1;
+										GX_msglist.addItem( context.GetMessage( "___to: ", "")+AV16MailMessage.To.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
+										AV31i = AV31i+1;
 									}
 									AV31i = 1;
 									while ( AV31i <= AV16MailMessage.CC.Count )
 									{
-										AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
-										GX_msglist.addItem( context.GetMessage( "___cc: ", "")+AV16MailMessage.CC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
-										AV31i = (short)(AV31i+1);
+										AV33ContadorCorreos = AV33ContadorCorreos+1;
+										GX_msglist.addItem( context.GetMessage( "___cc: ", "")+AV16MailMessage.CC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
+										AV31i = AV31i+1;
 									}
 									AV31i = 1;
 									while ( AV31i <= AV16MailMessage.BCC.Count )
 									{
-										AV33ContadorCorreos = (long)(AV33ContadorCorreos+1);
-										GX_msglist.addItem( context.GetMessage( "__bcc: ", "")+AV16MailMessage.BCC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( (decimal)(AV33ContadorCorreos), 10, 0)+context.GetMessage( ")", ""));
-										AV31i = (short)(AV31i+1);
+										AV33ContadorCorreos = AV33ContadorCorreos+1;
+										GX_msglist.addItem( context.GetMessage( "__bcc: ", "")+AV16MailMessage.BCC.Item(AV31i).Address+context.GetMessage( "(", "")+StringUtil.Str( AV33ContadorCorreos, 10, 0)+context.GetMessage( ")", ""));
+										AV31i = AV31i+1;
 									}
 									AV29MensajeEnviado = context.GetMessage( "SI", "");
 								}
 								AV27MailSMTPSession.Logout();
-								AV15Intento = (short)(AV15Intento+1);
+								AV15Intento = AV15Intento+1;
 							}
 							GX_msglist.addItem( context.GetMessage( "Enviado ", "")+AV29MensajeEnviado);
 							// A status of "TERMINADO" stores "NR" and a fixed detail text in place
@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
 								// The detail text stores the SMTP code with two decimals, then the
 								// error text. For example, a successful send gives "0.00, "
 								// followed by the empty description.
-								A1755TuRecordatorioDetalle = StringUtil.Trim( StringUtil.Str( (decimal)(AV27MailSMTPSession.ErrCode), 10, 2))+context.GetMessage( ", ", "")+StringUtil.Trim( AV27MailSMTPSession.ErrDescription);
+								A1755TuRecordatorioDetalle = StringUtil.Trim( StringUtil.Str( AV27MailSMTPSession.ErrCode, 10, 2))+context.GetMessage( ", ", "")+StringUtil.Trim( AV27MailSMTPSession.ErrDescription);
 								n1755TuRecordatorioDetalle = false;
 							}
 							// The batch is capped per run. When the 21st pending reminder has been

@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
       {
          context.WriteHtmlText( "<html><body>") ;
          context.WriteHtmlText( "<div style=\"-moz-opacity:0;opacity:0;\">") ;
-         context.SendWebValue( AV11Tipo+" "+StringUtil.Trim( StringUtil.Str( (decimal)(AV8IdNumeric), 10, 0))) ;
+         context.SendWebValue( AV11Tipo+" "+StringUtil.Trim( StringUtil.Str( AV8IdNumeric, 10, 0))) ;
          context.WriteHtmlText( "<br/>") ;
          context.SendWebValue( AV9UsuarioAlias) ;
          context.WriteHtmlText( "<br/>") ;

@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
       {
          context.WriteHtmlText( "<html><body>") ;
          context.WriteHtmlText( "<div style=\"-moz-opacity:0;opacity:0;\">") ;
-         context.SendWebValue( context.GetMessage( "Incidencia ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(AV8IdNumeric), 10, 0))) ;
+         context.SendWebValue( context.GetMessage( "Incidencia ", "")+StringUtil.Trim( StringUtil.Str( AV8IdNumeric, 10, 0))) ;
          context.WriteHtmlText( "<br/>") ;
          context.WriteHtmlText( AV9TextoCorreoVarChar) ;
          context.WriteHtmlText( "</div>") ;

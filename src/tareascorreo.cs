@@ -24,7 +24,7 @@ namespace GeneXus.Programs {
       {
          context.WriteHtmlText( "<html><body>") ;
          context.WriteHtmlText( "<div style=\"-moz-opacity:0;opacity:0;\">") ;
-         context.SendWebValue( context.GetMessage( "Tarea ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(AV8IdNumeric), 10, 0))) ;
+         context.SendWebValue( context.GetMessage( "Tarea ", "")+StringUtil.Trim( StringUtil.Str( AV8IdNumeric, 10, 0))) ;
          context.WriteHtmlText( "</div>") ;
          context.WriteHtmlText( "</body></html>") ;
       }
